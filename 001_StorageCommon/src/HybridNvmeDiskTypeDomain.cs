@@ -1,0 +1,16 @@
+namespace StorageCommon
+{
+    // <summary>
+    // Enum disk type
+    // </summary>
+    public enum HybridNvmeDiskTypeDomain
+    {
+        /// <summary>
+        /// Zero value, so an uninitialised field or default reads as None.
+        /// </summary>
+        None = default(int),
+        Unknown,
+        Member3DXP,
+        MemberQLC
+    }
+}
