@@ -1,6 +1,6 @@
 using System;
 using System.Timers;
-using RstCommon;
+using StorageCommon;
 
 namespace PsiData
 {
