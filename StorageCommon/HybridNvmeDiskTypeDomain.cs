@@ -8,7 +8,7 @@ namespace StorageCommon
         /// <summary>
         /// Zero value, so an uninitialised field or default reads as None.
         /// </summary>
-        None = default(int),
+        None = 0,
         Unknown,
         Member3DXP,
         MemberQLC
