@@ -12,6 +12,6 @@ namespace PsiData
 	[CLSCompliant(false)]
 	public struct PsiDirectActionSessionHandle
 	{
-		private int cit;
+		private int handle;
     }
 }
