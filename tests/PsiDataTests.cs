@@ -7,7 +7,7 @@ namespace PsiData.Tests
 {
     public class PsiDirectActionTests
     {
-        private const uint UnknownHandle = 999;
+        internal const uint UnknownHandle = 999;
 
         [Fact]
         public void ClaimDisk_MakesSpareAnArrayMember_AndRefusesOtherDisks()
@@ -78,7 +78,7 @@ namespace PsiData.Tests
 
             Assert.True(SharedEvents.EventSetUpInterface(11));
             Assert.True(controller.eventInterfaceSetUp);
-            Assert.Throws<PsiError>(() => SharedEvents.EventSetUpInterface(999));
+            Assert.Throws<PsiError>(() => SharedEvents.EventSetUpInterface(PsiDirectActionTests.UnknownHandle));
 
             Assert.True(SharedEvents.IsiEventCloseInterface());
             Assert.False(controller.eventInterfaceSetUp);
